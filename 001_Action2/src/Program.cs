@@ -6,11 +6,11 @@ namespace Action2
     {
         static void Main(string[] args)
         {
-            string[] times = { "Santos", "Palmeiras", "Vasco", "Bahia" };
+            string[] teams = { "Santos", "Palmeiras", "Vasco", "Bahia" };
 
             Action<string> del = Console.WriteLine;
             // Array.ForEach throws ArgumentNullException if the array or delegate is null.
-            Array.ForEach(times, del);
+            Array.ForEach(teams, del);
 
             // Keeps the console window open until a key is pressed.
             Console.ReadKey();
